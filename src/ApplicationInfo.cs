@@ -4,7 +4,6 @@ namespace Agilent.SA.InstInterfaces
     using System.Collections.Specialized;
     using System.Collections.Generic;
     using System.Diagnostics;
-    using Agilent.SA.Utility;
     using Keysight.Ccl.Api;
 
     /// <summary> An Instrument application information class. Maintains the application information:

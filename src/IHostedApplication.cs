@@ -12,7 +12,7 @@ namespace Agilent.SA.InstInterfaces
     /// The lifecycle a hosted measurement application goes through: Initialize, then
     /// PostInitialize, Start and Stop.
     /// </summary>
-    public interface IHostedApplication
+    public partial interface IHostedApplication
     {
         /// <summary>
         /// Receives the application info and the name of the measurement to create.

@@ -3,7 +3,6 @@ using System;
 namespace Agilent.SA.InstInterfaces
 {
    using System.Collections.Generic;
-   using Agilent.SA.InstInterfaces.SerializedObject;
 
 
    /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Diagnostics;
 using System.Threading;
-using Agilent.SA.InstConfInterfaces;
 
 namespace Agilent.SA.InstInterfaces
 {

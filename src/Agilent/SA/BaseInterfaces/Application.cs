@@ -12,6 +12,7 @@ using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Collections.Specialized;
 using Agilent.SA.InstInterfaces;
+using Keysight.SA.Data;
 
 namespace Agilent.SA.BaseInterfaces{
 	public interface IPreClientLoader
@@ -425,7 +426,7 @@ namespace Agilent.SA.InstInterfaces
     /// A hosted application as seen by its container. SetMeasurement with a name only selects a
     /// measurement that already exists; it does not launch one.
     /// </summary>
-    public interface IHostedApplication
+    public partial interface IHostedApplication
     {
         /// <summary>
         /// Gets a reference to our container.
@@ -712,6 +713,9 @@ namespace Agilent.SA.InstInterfaces
 		bool ApplicationEnabledForUiType(string licName);
 	}
 
+}
+namespace Agilent.SA.BaseInterfaces
+{
 	/// <summary>
 	/// Explicit values: None is 0, so a default PowerOnType means none.
 	/// </summary>

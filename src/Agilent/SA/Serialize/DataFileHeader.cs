@@ -13,8 +13,8 @@ namespace Agilent.SA.Serialize
         }
 
         /// <summary> Constructor. </summary>
-        /// <param name="type"> DataFileType. </param>
-        public DataFileHeader( DataFileType type )
+        /// <param name="type"> DataContainerType. </param>
+        public DataFileHeader( DataContainerType type )
         {
             // Only FileType is set here; every other header field stays null, unlike the
             // parameterless constructor, which fills them with placeholders.
