@@ -28,7 +28,7 @@ namespace Example
             }
             Console.WriteLine("Common services ready.");
 
-            IApplicationContainer tcp = ContainerHelper.Instance.GetApplicationContainer("localhost");
+            IApplicationContainer tcp = ContainerHelper.Instance.GetApplicationContainer();
             IApplicationContainer ipc = ContainerHelper.Instance.GetIpcApplicationContainer();
             if (tcp == null || ipc == null)
             {

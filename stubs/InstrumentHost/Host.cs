@@ -1,9 +1,8 @@
 // Stand-in for the instrument's background service and application container: serves them over
-// .NET Remoting on loopback, where the library's helpers look for them.
+// .NET Remoting on this machine's addresses, where the library's helpers look for them.
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Net;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Ipc;
@@ -29,7 +28,7 @@ namespace InstrumentHost
         public static Host ServeCommonServices(int startupDelaySeconds)
         {
             var host = new Host(new InstCommonServices(startupDelaySeconds), typeof(IInstCommonServices).ToString());
-            host.Register(TcpOnLoopback(InstCommonServiceHelper.RemotingPort));
+            host.Register(TcpOnAllAddresses(InstCommonServiceHelper.RemotingPort));
             return host;
         }
 
@@ -39,15 +38,14 @@ namespace InstrumentHost
         public static Host ServeContainer(int port, IEnumerable<ApplicationInfo> apps)
         {
             var host = new Host(new ApplicationContainer(apps), typeof(IApplicationContainer).ToString());
-            host.Register(TcpOnLoopback(port));
+            host.Register(TcpOnAllAddresses(port));
             host.Register(new IpcChannel("xSA"));
             return host;
         }
 
-        private static IChannel TcpOnLoopback(int port)
+        private static IChannel TcpOnAllAddresses(int port)
         {
-            var properties = new Hashtable { { "name", "tcp" + port }, { "port", port },
-                                             { "bindTo", IPAddress.Loopback.ToString() }, { "machineName", "localhost" } };
+            var properties = new Hashtable { { "name", "tcp" + port }, { "port", port }, { "machineName", "localhost" } };
             return new TcpChannel(properties, null, null);
         }
 

@@ -7,7 +7,7 @@ using Xunit;
 namespace Agilent.SA.InstInterfaces.Tests
 {
     /// <summary>
-    /// The helpers against the stand-in instrument host's classes, served in-process on loopback.
+    /// The helpers against the stand-in instrument host's classes, served in-process on this machine.
     /// </summary>
     public class RemotingConnectionTests : IDisposable
     {
@@ -83,10 +83,12 @@ namespace Agilent.SA.InstInterfaces.Tests
                 IApplicationContainer ipc = ContainerHelper.Instance.GetIpcApplicationContainer();
 
                 Assert.Equal("SANalyzer", tcp.GetScpiLongName("SA"));
+                Assert.Equal("SANalyzer", ContainerHelper.Instance.GetApplicationContainer().GetScpiLongName("SA"));
                 Assert.Equal("SA", ipc.GetApplicationName("sanalyzer"));
                 Assert.Equal("SA", ipc.GetApplicationInfo("SA").Name);
             }
             Assert.Null(ContainerHelper.Instance.GetApplicationContainer("localhost"));
+            Assert.Null(ContainerHelper.Instance.GetApplicationContainer());
             Assert.Null(ContainerHelper.Instance.GetIpcApplicationContainer());
         }
     }
