@@ -8,7 +8,7 @@ namespace Agilent.SA.InstInterfaces
     /// value is the active reason. </summary>
     public class AppDisabledInfo : MarshalByRefObject, IAppDisabledInfo
     {
-        // The latest reason.
+        // The active reason: the lowest value in _reasons.
         private AppDisabledReasonEnum   _currentReason;
         // Reason and messages
         private Dictionary<AppDisabledReasonEnum, string> _messages = new Dictionary<AppDisabledReasonEnum, string>();
@@ -123,8 +123,8 @@ namespace Agilent.SA.InstInterfaces
                 _messages[ value ] = message;
             }
 
-            // set reason after updating cached values
-            _currentReason = value;
+            // set reason after updating cached values; the lowest enum value stays the active reason
+            _currentReason = _reasons.Min;
         }
 
         // See IAppDisabledInfo

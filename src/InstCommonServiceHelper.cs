@@ -290,11 +290,20 @@ namespace Agilent.SA.InstInterfaces
             if (instCommonServices != null)
             {
                 // StartupComplete is a remote call; it is checked every 500 ms, and each false
-                // result is logged into the buffer.
-                while (!instCommonServices.StartupComplete && ((DateTime.Now - startTime).TotalSeconds < timeoutInSecValue))
+                // result is logged into the buffer. A call that fails, as when the service drops the
+                // connection, is logged too and counts as not connected.
+                try
                 {
-                    FireLogEvent("InstCommonServices.StartupComplete returned false");
-                    Thread.Sleep(500);
+                    while (!instCommonServices.StartupComplete && ((DateTime.Now - startTime).TotalSeconds < timeoutInSecValue))
+                    {
+                        FireLogEvent("InstCommonServices.StartupComplete returned false");
+                        Thread.Sleep(500);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    FireLogEvent("InstCommonServices.StartupComplete failed: " + ex.Message);
+                    instCommonServices = null;
                 }
             }
 
@@ -378,6 +387,7 @@ namespace Agilent.SA.InstInterfaces
                                     }
                                 }
                                 catch { }
+                                finally { process.Dispose(); }
                             }
 
                             if (processList.Length > 0)

@@ -133,9 +133,9 @@ namespace Agilent.SA.InstInterfaces
             {
                 if (m_serviceContainer.ContainsKey(key))
                 {
-                    // This reads GetType() on the stored value, so a key added earlier with a null
-                    // value throws a NullReferenceException here instead of logging.
-                    msg = string.Format("Key {0} already exists with type {1}. Ignoring add with type {2}.", key, m_serviceContainer[key].GetType().Name, valueType);
+                    // A key added earlier with a null value is logged with type "<null>".
+                    object stored = m_serviceContainer[key];
+                    msg = string.Format("Key {0} already exists with type {1}. Ignoring add with type {2}.", key, (stored == null) ? "<null>" : stored.GetType().Name, valueType);
                     debugLevel = TraceLevel.Warning;
                 }
                 else

@@ -103,8 +103,8 @@ namespace Agilent.SA.InstInterfaces
 		/// <returns>true if duplicate</returns>
 		public bool IsDuplicate( Enum id, string msg, StatusEntryType severity)
 		{
-			// Throws NullReferenceException when this item's Id was never set.
-			if (!this._id.Equals(id))
+			// An item whose Id was never set matches only a null id.
+			if (!Equals(this._id, id))
 			{
 				return false;
 			}
@@ -116,7 +116,7 @@ namespace Agilent.SA.InstInterfaces
 			}
 
 			// Newer messages n larger strings.
-			if (!string.IsNullOrEmpty(msg) && !_msg.Contains(msg))
+			if (!string.IsNullOrEmpty(msg) && (_msg == null || !_msg.Contains(msg)))
 			{
 				// A null or empty msg skips the text check, so id and severity alone decide;
 				// otherwise the stored text only has to contain msg, for example a stored

@@ -80,7 +80,9 @@ namespace Agilent.SA.InstInterfaces
                 {
                     DebugReport( "Reset", "resetting static members", t, TraceLevel.Verbose );
 
-                    StaticResetDelegate method = _resetMethodTable[ t ];
+                    StaticResetDelegate method;
+                    // A class unregistered by an earlier reset method in this pass is skipped.
+                    if ( !_resetMethodTable.TryGetValue( t, out method ) ) continue;
                     // A null delegate may be registered, so it is skipped rather than invoked.
                     if ( method != null )
                     {

@@ -105,10 +105,11 @@ namespace Agilent.SA.InstInterfaces.Tests
             Assert.Equal("revoked", info.Message);
             var other = (AppDisabledReasonEnum)2;
             info.SetReason(other, ScpiStatusNumber.ExecutionError, "second");
-            Assert.Equal(other, info.Reason);
-            Assert.Equal(AppDisabledReasonEnum.RequiredHwMissing, info.ClearReason(other));
+            Assert.Equal(AppDisabledReasonEnum.RequiredHwMissing, info.Reason);
             Assert.Equal("revoked", info.Message);
-            Assert.Equal(AppDisabledReasonEnum.NotDisabled, info.ClearReason(AppDisabledReasonEnum.RequiredHwMissing));
+            Assert.Equal(other, info.ClearReason(AppDisabledReasonEnum.RequiredHwMissing));
+            Assert.Equal("second", info.Message);
+            Assert.Equal(AppDisabledReasonEnum.NotDisabled, info.ClearReason(other));
             Assert.False(info.IsDisabled);
 
             info.SetReason(AppDisabledReasonEnum.RequiredHwMissing, ScpiStatusNumber.ExecutionError, "again");

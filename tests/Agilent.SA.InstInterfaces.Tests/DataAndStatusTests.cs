@@ -54,6 +54,8 @@ namespace Agilent.SA.InstInterfaces.Tests
             Assert.False(item.IsDuplicate(Ids.Unlocked, "Overload", StatusEntryType.Warning));
             Assert.False(item.IsDuplicate(Ids.Overload, "Overload", StatusEntryType.Error));
             Assert.False(item.IsDuplicate(Ids.Overload, "input 2", StatusEntryType.Warning));
+            Assert.False(new MessageOrStatusItem { Severity = StatusEntryType.Warning }.IsDuplicate(Ids.Overload, null, StatusEntryType.Warning));
+            Assert.False(new MessageOrStatusItem { Id = Ids.Overload, Severity = StatusEntryType.Warning }.IsDuplicate(Ids.Overload, "Overload", StatusEntryType.Warning));
         }
 
         [Fact]

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Threading;
+using System.Threading.Tasks;
 using InstrumentHost;
 using Xunit;
 
@@ -71,6 +73,23 @@ namespace Agilent.SA.InstInterfaces.Tests
             Assert.Contains("Failed to connect to InstCommonServices within", logged.Key);
             Assert.Contains("entries of: ", logged.Key);
             Assert.Contains("Failed to connect to 'tcp://localhost:3573/" + typeof(IInstCommonServices), logged.Key);
+        }
+
+        [Fact]
+        public void AConnectionDroppedWhileWaitingFailsTheWaitAndEndsTheBuffering()
+        {
+            Task<bool> wait;
+            using (Host.ServeCommonServices(30))
+            {
+                wait = Task.Run(() => InstCommonServiceHelper.WaitForReady(20));
+                Thread.Sleep(1500);
+            }
+            Assert.False(wait.Result);
+            Assert.Contains("Failed to connect to InstCommonServices within", Assert.Single(_logged).Key);
+
+            StaticResetHandler.Reset();
+            Assert.Null(InstCommonServiceHelper.InstCommonServices);
+            Assert.Equal(3, _logged.Count);
         }
 
         [Fact]
