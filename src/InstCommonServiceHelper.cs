@@ -28,7 +28,7 @@ namespace Agilent.SA.InstInterfaces
         /// <summary>
         /// The member that holds the reference to the common services.
         /// </summary>
-        private static int _servicesPort = 3573;
+        private static int _servicesPort = RemotingPort;
         private static IInstCommonServices _instCommonServices = null;
         private static object _stateLock = new object();
 
