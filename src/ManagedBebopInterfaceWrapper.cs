@@ -326,9 +326,8 @@ namespace Agilent.SA.InstInterfaces
                     Dictionary<string, object>[] parameterDic = new Dictionary<string, object>[numCarriers];
                     Dictionary<string, object>[] inputDic = new Dictionary<string, object>[numCarriers];
 
-                    // K is empty, so the carrier entries are keyed "0", "1", and so on, alongside
-                    // MediatorName, FacadeName and NumCarriers in the same dictionary.
-                    string K = "";
+                    // The carrier entries are keyed "0", "1", and so on, alongside MediatorName,
+                    // FacadeName and NumCarriers in the same dictionary.
 
                     dic.Add("NumCarriers", numCarriers);
                     for (int i = 0; i < numCarriers; i++)
@@ -346,8 +345,8 @@ namespace Agilent.SA.InstInterfaces
 
                         // Input tables go into the StartGo payload, and per-carrier parameters go
                         // into the after-data.
-                        dic.Add(K + i.ToString(), inputDic[i]);
-                        dicAfter.Add(K + i.ToString(), parameterDic[i]);
+                        dic.Add(i.ToString(), inputDic[i]);
+                        dicAfter.Add(i.ToString(), parameterDic[i]);
 
                     }
 
@@ -445,27 +444,23 @@ namespace Agilent.SA.InstInterfaces
 
                 }
 
-                // Uses the non-short-circuit &. Both operands are plain bools, so the result
-                // matches &&.
-                if (numCarriers > 1 & isLteaMode)
+                if (numCarriers > 1 && isLteaMode)
                 {
-                    Hashtable[] parameterDataArray = new Hashtable[numCarriers];
-                    Dictionary<string, object>[] parameterDic = new Dictionary<string, object>[numCarriers];
-                    string K = "";
+                    Hashtable[] outputDataArray = new Hashtable[numCarriers];
+                    Dictionary<string, object>[] outputDic = new Dictionary<string, object>[numCarriers];
 
                     dic.Add("NumCarriers", numCarriers);
                     for (int i = 0; i < numCarriers; i++)
                     {
                         _bebop.switchCarrierHashtable(i);
-                        parameterDic[i] = new Dictionary<string, object>();
-                        parameterDataArray[i] = new Hashtable();
-                        // After go, each carrier records its output data, not its parameters, even
-                        // though the variable is named parameterDataArray.
-                        _bebop.getOutputData(parameterDataArray[i], true);
+                        outputDic[i] = new Dictionary<string, object>();
+                        outputDataArray[i] = new Hashtable();
+                        // After go, each carrier records its output data, not its parameters.
+                        _bebop.getOutputData(outputDataArray[i], true);
 
-                        AddBebopTableToDic(parameterDataArray[i], parameterDic[i]);
+                        AddBebopTableToDic(outputDataArray[i], outputDic[i]);
 
-                        dic.Add(K + i.ToString(), parameterDic[i]);
+                        dic.Add(i.ToString(), outputDic[i]);
                     }
 
                     notifier.SendBebopInformation("BebopHandler:FinishGo", dic, BebopState.GoFinished);
@@ -518,7 +513,7 @@ namespace Agilent.SA.InstInterfaces
                         XRayBebopVectorList xrayList = new XRayBebopVectorList();
                         if (managedVector.Data is Bebop.ManagedVector[])
                         {
-                            Bebop.ManagedVector[] managedVectors = (Bebop.ManagedVector[])(object)managedVector.Data;
+                            Bebop.ManagedVector[] managedVectors = (Bebop.ManagedVector[])managedVector.Data;
 
                             for (int i = 0; i < managedVectors.Length; i++)
                             {
@@ -528,7 +523,7 @@ namespace Agilent.SA.InstInterfaces
                         }
                         else if (managedVector.Data is Bebop.ManagedBitVector[])
                         {
-                            Bebop.ManagedBitVector[] managedBitVectors = (Bebop.ManagedBitVector[])(object)managedVector.Data;
+                            Bebop.ManagedBitVector[] managedBitVectors = (Bebop.ManagedBitVector[])managedVector.Data;
 
                             for (int i = 0; i < managedBitVectors.Length; i++)
                             {
@@ -537,7 +532,7 @@ namespace Agilent.SA.InstInterfaces
                         }
                         else if (managedVector.Data is Bebop.Managed2DVector[])
                         {
-                            Bebop.Managed2DVector[] managed2dVectors = (Bebop.Managed2DVector[])(object)managedVector.Data;
+                            Bebop.Managed2DVector[] managed2dVectors = (Bebop.Managed2DVector[])managedVector.Data;
 
                             for (int i = 0; i < managed2dVectors.Length; i++)
                             {
@@ -587,7 +582,7 @@ namespace Agilent.SA.InstInterfaces
             // The generic argument is the runtime type of Data, for example float[] gives
             // XrayManagedVector<float[]>. The constructor must accept these arguments in this
             // order, or CreateInstance throws.
-            Type constructedVecType = xrayManagedVecType.MakeGenericType(((object)managedVec.Data).GetType());
+            Type constructedVecType = xrayManagedVecType.MakeGenericType(managedVec.Data.GetType());
             return Activator.CreateInstance(constructedVecType, managedVec.Data, managedVec.Length,
                                             managedVec.DataStartIndex, managedVec.Type);                      
         }
@@ -595,7 +590,7 @@ namespace Agilent.SA.InstInterfaces
         private static object CreateXRayManagedBitVector(Bebop.ManagedBitVector bitVec)
         {
             Type xrayManagedVecType = typeof(XrayManagedBitVector<>);
-            Type constructedVecType = xrayManagedVecType.MakeGenericType(((object)bitVec.Data).GetType());
+            Type constructedVecType = xrayManagedVecType.MakeGenericType(bitVec.Data.GetType());
             return Activator.CreateInstance(constructedVecType, bitVec.Data, bitVec.Length,
                                             bitVec.CodeWordLength);
 
@@ -604,7 +599,7 @@ namespace Agilent.SA.InstInterfaces
         private static object CreateXrayManaged2DVector(Bebop.Managed2DVector twoDVec)
         {
             Type xrayManagedVecType = typeof(XrayManaged2DVector<>);
-            Type constructedVecType = xrayManagedVecType.MakeGenericType(((object)twoDVec.Data).GetType());
+            Type constructedVecType = xrayManagedVecType.MakeGenericType(twoDVec.Data.GetType());
             return Activator.CreateInstance(constructedVecType, twoDVec.Data, twoDVec.Length,
                                             twoDVec.Cols, twoDVec.DataStartIndex,
                                             twoDVec.Rows, twoDVec.Type);
